@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace CH07_DependencyInjection.Tests
@@ -40,6 +41,18 @@ namespace CH07_DependencyInjection.Tests
             // The comparison is exact, so any prefix, timestamp or trailing newline that Log
             // writes makes the test fail.
             Assert.AreEqual<string>("Hello World!", s);
+        }
+
+        [TestMethod]
+        public void ResolveInterfaceTest()
+        {
+            Assert.IsInstanceOfType(DependencyContainer.Resolve<ILoggerService>(), typeof(LoggerService));
+        }
+
+        [TestMethod]
+        public void ResolveUnregisteredTest()
+        {
+            Assert.ThrowsExactly<KeyNotFoundException>(() => DependencyContainer.Resolve<TextWriter>());
         }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+namespace CH07_DependencyInjection
+{
+    public class ConsoleLogger
+    {
+        public void Log(string message)
+        {
+            Console.Write(message);
+        }
+    }
+}

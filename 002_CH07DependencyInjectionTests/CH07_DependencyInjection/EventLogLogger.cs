@@ -1,0 +1,6 @@
+namespace CH07_DependencyInjection
+{
+    public class EventLogLogger
+    {
+    }
+}
