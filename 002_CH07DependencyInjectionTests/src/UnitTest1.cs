@@ -37,10 +37,9 @@ namespace CH07_DependencyInjection.Tests
             obj.Log("Hello World!");
 
             // Verify that the string has be written to the _textWriter instead
-            string s = _textWriter.ToString();
             // The comparison is exact, so any prefix, timestamp or trailing newline that Log
             // writes makes the test fail.
-            Assert.AreEqual<string>("Hello World!", s);
+            Assert.AreEqual<string>("Hello World!", _textWriter.ToString());
         }
 
         [TestMethod]
